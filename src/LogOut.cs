@@ -1,0 +1,18 @@
+internal class LogOut : System.IDisposable {
+    public LogOut() {
+    }
+    private void ReleaseResources() {
+    }
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool c) {
+        if (c) {
+            ReleaseResources();
+        }
+    }
+    /// <summary>
+    /// Releases resources now, then skips finalization since nothing remains to clean up.
+    /// </summary>
+    public void Dispose() {
+        Dispose(true);
+        System.GC.SuppressFinalize(this);
+    }
+}

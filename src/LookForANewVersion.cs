@@ -1,0 +1,19 @@
+internal class LookForANewVersion : System.IDisposable {
+    private void ReleaseResources() {
+    }
+    public int GetNumberElements() {
+        return 5;
+    }
+    /// <summary>
+    /// c is true when called from Dispose(); overrides release managed resources only then.
+    /// </summary>
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool c) {
+        if (c) {
+            ReleaseResources();
+        }
+    }
+    public void Dispose() {
+        Dispose(true);
+        System.GC.SuppressFinalize(this);
+    }
+}
