@@ -3,8 +3,8 @@ internal class LogOut : System.IDisposable {
     }
     private void ReleaseResources() {
     }
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool c) {
-        if (c) {
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (disposing) {
             ReleaseResources();
         }
     }

@@ -5,10 +5,10 @@ internal class LookForANewVersion : System.IDisposable {
         return 5;
     }
     /// <summary>
-    /// c is true when called from Dispose(); overrides release managed resources only then.
+    /// disposing is true when called from Dispose(); overrides release managed resources only then.
     /// </summary>
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool c) {
-        if (c) {
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (disposing) {
             ReleaseResources();
         }
     }
