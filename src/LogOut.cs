@@ -3,7 +3,7 @@ internal class LogOut : System.IDisposable {
     }
     private void ReleaseResources() {
     }
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+    protected virtual void Dispose(bool disposing) {
         if (disposing) {
             ReleaseResources();
         }

@@ -7,7 +7,7 @@ internal class LookForANewVersion : System.IDisposable {
     /// <summary>
     /// disposing is true when called from Dispose(); overrides release managed resources only then.
     /// </summary>
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+    protected virtual void Dispose(bool disposing) {
         if (disposing) {
             ReleaseResources();
         }
